@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class BoomerTestScript : MonoBehaviour
 {
+	public GameObject spawnThis;
+	public Transform spawnPosition2;
 	public BoomerTestScript() {}
 	
 	
