@@ -23,7 +23,7 @@ public partial class BoomerTestScript : MonoBehaviour
 	{
 		// Spawns at spawnPosition2's position and rotation, then destroys this object, so later
 		// repeats never fire.
-		GameObject t = (GameObject)Instantiate(spawnThis, spawnPosition2.position, spawnPosition2.rotation);
+		Instantiate(spawnThis, spawnPosition2.position, spawnPosition2.rotation);
 		Destroy(gameObject);
 	}
 	
